@@ -1,0 +1,8 @@
+using Dordenor.Common;
+
+namespace Dordenor.Go.Contracts.Messages
+{
+    public class LogoutResponse : ServiceResponse
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Dordenor.Go.Contracts.Messages;
+
+namespace Dordenor.Go.Contracts
+{
+    public interface IBootstrapService
+    {
+        BootstrapResponse Bootstrap(BootstrapArgs args);
+        GetServerTimeResponse GetServerTime();
+    }
+
+}
