@@ -27,7 +27,7 @@ namespace Dordenor.Go.Contracts.Messages
 
         public DateTimeOffset ServerTime { get; set; }
 
-        public Dordenor.Go.Contracts.Configurations.FunctionalityEnablingConfig.PlatformFunctionalityConfig FunctionalityConfig { get; set; }
+        public FunctionalityEnablingConfig.PlatformFunctionalityConfig FunctionalityConfig { get; set; }
 
         public PlatformPagesConfigItems PagesConfig { get; set; }
 
