@@ -4,7 +4,7 @@ namespace Dordenor.Go.Contracts.Configurations
 {
     public class FunctionalityEnablingConfig
     {
-        // pokrętko na kod platformer oraz ustayienia dla danej platformy
+        // mapowanie kodu platformy na ustawienia dla danej platformy
         public IDictionary<string,PlatformFunctionalityConfig> Platforms {get;set;}
 
         public class PlatformFunctionalityConfig
