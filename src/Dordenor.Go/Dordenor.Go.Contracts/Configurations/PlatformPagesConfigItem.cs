@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Dordenor.Go.Contracts.Messages;
 using Dordenor.ResourceStrings.Contracts;
-using Newtonsoft.Json;
 
 namespace Dordenor.Go.Contracts.Configurations
 {

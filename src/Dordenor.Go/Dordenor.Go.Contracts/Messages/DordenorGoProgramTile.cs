@@ -1,5 +1,4 @@
 using System;
-using Dordenor.Ipott.User.Contracts.Messages;
 using Dordenor.Video.Epg.Messages;
 using Newtonsoft.Json;
 

@@ -5,7 +5,6 @@ using Dordenor.Ipott.User.Contracts.Messages;
 using Dordenor.IpRestriction.Contract.Messages;
 using Dordenor.Video.Agreements.Messages;
 using Dordenor.Video.Contracts.Messages;
-using Dordenor.Video.Epg.Messages;
 
 namespace Dordenor.Go.Contracts.Messages
 {
